@@ -1,3 +1,4 @@
+using System;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -7,6 +8,25 @@ namespace Fentevio.AbpCore.Migrations
     /// <inheritdoc />
     public partial class AddCoreModuleEntities : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            foreach (var name in new[] { "AppAppVersions", "AppDynamicConfigs", "AppLanguageTextOverrides",
+                "AppMobileLogs", "AppNotificationHistories", "AppNotificationTemplates", "AppUserDevices" })
+            {
+                migrationBuilder.CreateTable(
+                    name: name,
+                    columns: table => new
+                    {
+                        Id = table.Column<Guid>(nullable: false)
+                    },
+                    constraints: table =>
+                    {
+                        table.PrimaryKey("PK_" + name, x => x.Id);
+                    });
+            }
+        }
+
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {

@@ -1,5 +1,7 @@
 #nullable disable
 
+using Fentevio.AbpCore.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
@@ -7,6 +9,8 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace Fentevio.AbpCore.Migrations
 {
     /// <inheritdoc />
+    [DbContext(typeof(AbpCoreDbContext))]
+    [Migration("20260623083000_Initial")]
     public partial class Initial : Migration
     {
         /// <summary>
@@ -16,6 +20,16 @@ namespace Fentevio.AbpCore.Migrations
         public Initial()
         {
 
+        }
+
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
         }
     }
 }
